@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace DalmeNia
+{
+    public partial class App : Application
+    {
+    }
+}
